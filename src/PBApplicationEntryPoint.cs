@@ -24,7 +24,7 @@ public class PBApplicationEntryPoint
 		c__calc.GetCurrentApplication().calc = c__calc.GetCurrentApplication();
 		
 		InitAssemblyInfo();
-		wpfapp.PBGlobalDefinitions_wpfapp.InitUninitVariables();
+		PBGlobalDefinitions_wpfapp.InitUninitVariables();
 		// Blocks until the WPF application exits.
 		session.RunWPFApp();
 	}

@@ -2,8 +2,6 @@ using System;
 using System.Diagnostics;
 using Sybase.PowerBuilder;
 using Sybase.PowerBuilder.WPF;
-using Sybase.PowerBuilder.WPF.Validation;
-using PowerBuilderRuntimeBased.Exceptions;
 namespace wpfapp
 {
 	[DebuggerDisplay("",Type="calc")]
