@@ -41,11 +41,12 @@ namespace Sybase.PowerBuilder.WPF
             Console.WriteLine(Screen(true));
             for (string line; (line = Console.ReadLine()) != null;)
             {
-                if (line.Trim().Length == 0)
+                string target = line.Trim();
+                if (target.Length == 0)
                     continue;
                 try
                 {
-                    Click(line.Trim());
+                    Click(target);
                 }
                 catch (Exception e)
                 {
