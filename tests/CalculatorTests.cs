@@ -71,8 +71,8 @@ public class CalculatorTests
         "", "sle_result=[12]", "sle_result=[12]", "dw_calc.st_result=[3]", "dw_calc.st_result=[15]");
 
     [Fact]
-    public void DataWindowKeysComputeWithPrecedence() => Expect("dw_calc.cb_2 dw_calc.cb_add dw_calc.cb_3 dw_calc.cb_multiply dw_calc.cb_4 dw_calc.cb_equal dw_calc.cb_1 dw_calc.cb_2 dw_calc.cb_add dw_calc.cb_3 dw_calc.cb_equal",
-        "", "", "", "", "", "dw_calc.st_result=[14]", "", "", "dw_calc.st_result=[12]", "", "dw_calc.st_result=[15]");
+    public void DataWindowKeysComputeWithPrecedence() => Expect("dw_calc.cb_2 dw_calc.cb_add dw_calc.cb_3 dw_calc.cb_multiply dw_calc.cb_4 dw_calc.cb_equal dw_calc.cb_1 dw_calc.cb_2 dw_calc.cb_add dw_calc.cb_3 dw_calc.cb_equal dw_calc.cb_9 dw_calc.cb_9 dw_calc.cb_9 dw_calc.cb_9 dw_calc.cb_9 dw_calc.cb_multiply dw_calc.cb_9 dw_calc.cb_9 dw_calc.cb_9 dw_calc.cb_9 dw_calc.cb_9 dw_calc.cb_equal",
+        "", "", "", "", "", "dw_calc.st_result=[14]", "", "", "dw_calc.st_result=[12]", "", "dw_calc.st_result=[15]", "", "", "", "", "", "", "", "", "", "", "", "dw_calc.st_result=[9999800001]");
 
     [Fact]
     public void WindowKeysFunctions() => Expect("cb_1 cb_6 cb_17 cb_5 cb_10 cb_18 cb_4 cb_19 cb_10 cb_19 cb_4 cb_11 cb_17",

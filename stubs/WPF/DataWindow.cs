@@ -68,7 +68,7 @@ namespace Sybase.PowerBuilder.WPF
                 return new PBString("!");
             try
             {
-                object value = new Expression(evaluate.Groups[1].Value, ExpressionOptions.IgnoreCaseAtBuiltInFunctions | ExpressionOptions.OverflowProtection).Evaluate();
+                object value = new Expression(evaluate.Groups[1].Value, ExpressionOptions.IgnoreCaseAtBuiltInFunctions | ExpressionOptions.OverflowProtection | ExpressionOptions.LongAsDefault).Evaluate();
                 if (value is double number && (double.IsNaN(number) || double.IsInfinity(number)))
                     return new PBString("");
                 return new PBString(Convert.ToString(value, CultureInfo.InvariantCulture));
