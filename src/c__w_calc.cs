@@ -745,6 +745,10 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         {
             Sybase.PowerBuilder.PBLong rtn = Sybase.PowerBuilder.PBLong.DefaultValue;
 
+            // When the next digit would replace the display, the point starts a new operand "0."
+            // instead, so "12 + . 5" enters 0.5 and not 5.
+            if (((c__w_calc)this.Parent).ib_clear)
+                ((c__w_calc)this.Parent).of_numclick(new Sybase.PowerBuilder.PBString("0"));
             // Pos returns 0 when there is no ".", so only one decimal point is allowed: "3.1"
             // stays "3.1", while "0" becomes "0.".
             if (Sybase.PowerBuilder.PBSystemFunctions.Pos((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)((c__w_calc)this.Parent).sle_result.Text, new Sybase.PowerBuilder.PBString(".")) > new Sybase.PowerBuilder.PBInt(0))
@@ -1391,6 +1395,10 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
             }
             else if (ls_button == (Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString("cb_dec"))
             {
+                // As for the window's point key, a display that the next digit would replace
+                // gives way to a new operand "0.".
+                if (((c__w_calc)this.Parent).ib_clear)
+                    ((c__w_calc)this.Parent).of_numclick(new Sybase.PowerBuilder.PBString("0"), new Sybase.PowerBuilder.PBBoolean(true));
                 // Pos returns 0 when there is no ".", so a second decimal point is refused: "3.1"
                 // stays "3.1", while "0" becomes "0.".
                 if (Sybase.PowerBuilder.PBSystemFunctions.Pos((Sybase.PowerBuilder.PBString)((PBExtObject)((PBExtObject)this.Object)[new Sybase.PowerBuilder.PBString("st_result"), Sybase.PowerBuilder.PBBoolean.False].Value)[new Sybase.PowerBuilder.PBString("text"), Sybase.PowerBuilder.PBBoolean.True], new Sybase.PowerBuilder.PBString(".")) > new Sybase.PowerBuilder.PBInt(0))

@@ -53,12 +53,12 @@ public class CalculatorTests
     }
 
     [Fact]
-    public void WindowKeysEnterANumber() => Expect("cb_1 cb_2 cb_12 cb_5 cb_12 cb_11 cb_11 cb_25",
-        "sle_result=[1]", "sle_result=[12]", "sle_result=[12.]", "sle_result=[12.5]", "sle_result=[12.5]", "sle_result=[-12.5]", "sle_result=[12.5]", "sle_result=[12.]");
+    public void WindowKeysEnterANumber() => Expect("cb_1 cb_2 cb_12 cb_5 cb_12 cb_11 cb_11 cb_25 cb_13 cb_12 cb_5",
+        "sle_result=[1]", "sle_result=[12]", "sle_result=[12.]", "sle_result=[12.5]", "sle_result=[12.5]", "sle_result=[-12.5]", "sle_result=[12.5]", "sle_result=[12.]", "", "sle_result=[0.]", "sle_result=[0.5]");
 
     [Fact]
-    public void DataWindowKeysEnterANumber() => Expect("dw_calc.cb_1 dw_calc.cb_2 dw_calc.cb_dec dw_calc.cb_5 dw_calc.cb_dec dw_calc.cb_neg dw_calc.cb_neg dw_calc.cb_backspace",
-        "dw_calc.st_result=[1]", "dw_calc.st_result=[12]", "dw_calc.st_result=[12.]", "dw_calc.st_result=[12.5]", "dw_calc.st_result=[12.5]", "dw_calc.st_result=[-12.5]", "dw_calc.st_result=[12.5]", "dw_calc.st_result=[12.]");
+    public void DataWindowKeysEnterANumber() => Expect("dw_calc.cb_1 dw_calc.cb_2 dw_calc.cb_dec dw_calc.cb_5 dw_calc.cb_dec dw_calc.cb_neg dw_calc.cb_neg dw_calc.cb_backspace dw_calc.cb_add dw_calc.cb_dec dw_calc.cb_5 dw_calc.cb_equal",
+        "dw_calc.st_result=[1]", "dw_calc.st_result=[12]", "dw_calc.st_result=[12.]", "dw_calc.st_result=[12.5]", "dw_calc.st_result=[12.5]", "dw_calc.st_result=[-12.5]", "dw_calc.st_result=[12.5]", "dw_calc.st_result=[12.]", "", "dw_calc.st_result=[0.]", "dw_calc.st_result=[0.5]", "dw_calc.st_result=[12.5]");
 
     [Theory]
     [InlineData("cb_11 cb_5 cb_25", "sle_result")]
