@@ -1,4 +1,4 @@
-[Sybase.PowerBuilder.PBGroupAttribute("w_window", (Sybase.PowerBuilder.PBGroupType)1, "", "i:\\testing\\test 12\\wpf task\\newdev\\calc\\calc.pbl\\calc.pblx", (string)null)]
+[Sybase.PowerBuilder.PBGroupAttribute("w_window", Sybase.PowerBuilder.PBGroupType.Window, "", "i:\\testing\\test 12\\wpf task\\newdev\\calc\\calc.pbl\\calc.pblx", null)]
 [System.Diagnostics.DebuggerDisplay("", Type = "w_window")]
 public partial class c__w_window : Sybase.PowerBuilder.WPF.PBWindow {
 

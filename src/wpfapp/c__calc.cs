@@ -16,7 +16,7 @@ namespace wpfapp
 		{
 			if(c__calc.currApp==null)
 			{
-				c__calc.currApp=Sybase.PowerBuilder.PBApplication.CurrentApplication as c__calc;;
+				c__calc.currApp=Sybase.PowerBuilder.PBApplication.CurrentApplication as c__calc;
 				if (c__calc.currApp != null && c__calc.currApp.calc == null)
 				{
 					// The group field points back at the same instance so code can reach the
@@ -34,7 +34,7 @@ namespace wpfapp
 		{
 			if(c__calc.currApp==null)
 			{
-				c__calc.currApp=(c__calc)((PBSessionBase)(PBSession.CurrentSession)).CreateInstance(typeof(c__calc),false);
+				c__calc.currApp=(c__calc)PBSession.CurrentSession.CreateInstance(typeof(c__calc),false);
 				c__calc.currApp.calc=c__calc.currApp;
 			}
 		}
