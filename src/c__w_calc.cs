@@ -379,8 +379,6 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEvent("clicked")]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            Sybase.PowerBuilder.PBLong rtn = Sybase.PowerBuilder.PBLong.DefaultValue;
-
             ((c__w_calc)this.Parent).of_numclick((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)this.Text);
             return new Sybase.PowerBuilder.PBLong(0);
         }
@@ -411,8 +409,6 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEvent("clicked")]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            Sybase.PowerBuilder.PBLong rtn = Sybase.PowerBuilder.PBLong.DefaultValue;
-
             ((c__w_calc)this.Parent).of_numclick((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)this.Text);
             return new Sybase.PowerBuilder.PBLong(0);
         }
@@ -443,8 +439,6 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEventToken(Sybase.PowerBuilder.PBEventTokens.ClickEvent | Sybase.PowerBuilder.PBEventTokens.PostAttach)]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            Sybase.PowerBuilder.PBLong rtn = Sybase.PowerBuilder.PBLong.DefaultValue;
-
             ((c__w_calc)this.Parent).of_numclick((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)this.Text);
             return new Sybase.PowerBuilder.PBLong(0);
         }
@@ -475,8 +469,6 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEvent("clicked")]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            Sybase.PowerBuilder.PBLong rtn = Sybase.PowerBuilder.PBLong.DefaultValue;
-
             ((c__w_calc)this.Parent).of_numclick((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)this.Text);
             return new Sybase.PowerBuilder.PBLong(0);
         }
@@ -507,8 +499,6 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEventToken(Sybase.PowerBuilder.PBEventTokens.ClickEvent | Sybase.PowerBuilder.PBEventTokens.PostAttach)]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            Sybase.PowerBuilder.PBLong rtn = Sybase.PowerBuilder.PBLong.DefaultValue;
-
             ((c__w_calc)this.Parent).of_numclick((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)this.Text);
             return new Sybase.PowerBuilder.PBLong(0);
         }
@@ -539,8 +529,6 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEvent("clicked")]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            Sybase.PowerBuilder.PBLong rtn = Sybase.PowerBuilder.PBLong.DefaultValue;
-
             ((c__w_calc)this.Parent).of_numclick((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)this.Text);
             return new Sybase.PowerBuilder.PBLong(0);
         }
@@ -571,8 +559,6 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEventToken(Sybase.PowerBuilder.PBEventTokens.ClickEvent | Sybase.PowerBuilder.PBEventTokens.PostAttach)]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            Sybase.PowerBuilder.PBLong rtn = Sybase.PowerBuilder.PBLong.DefaultValue;
-
             ((c__w_calc)this.Parent).of_numclick((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)this.Text);
             return new Sybase.PowerBuilder.PBLong(0);
         }
@@ -603,8 +589,6 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEvent("clicked")]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            Sybase.PowerBuilder.PBLong rtn = Sybase.PowerBuilder.PBLong.DefaultValue;
-
             ((c__w_calc)this.Parent).of_numclick((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)this.Text);
             return new Sybase.PowerBuilder.PBLong(0);
         }
@@ -635,8 +619,6 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEventToken(Sybase.PowerBuilder.PBEventTokens.ClickEvent | Sybase.PowerBuilder.PBEventTokens.PostAttach)]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            Sybase.PowerBuilder.PBLong rtn = Sybase.PowerBuilder.PBLong.DefaultValue;
-
             ((c__w_calc)this.Parent).of_numclick((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)this.Text);
             return new Sybase.PowerBuilder.PBLong(0);
         }
@@ -667,8 +649,6 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEventToken(Sybase.PowerBuilder.PBEventTokens.ClickEvent | Sybase.PowerBuilder.PBEventTokens.PostAttach)]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            Sybase.PowerBuilder.PBLong rtn = Sybase.PowerBuilder.PBLong.DefaultValue;
-
             ((c__w_calc)this.Parent).of_numclick((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)this.Text);
             return new Sybase.PowerBuilder.PBLong(0);
         }
@@ -703,8 +683,6 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEventToken(Sybase.PowerBuilder.PBEventTokens.ClickEvent | Sybase.PowerBuilder.PBEventTokens.PostAttach)]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            Sybase.PowerBuilder.PBLong rtn = Sybase.PowerBuilder.PBLong.DefaultValue;
-
             // "0" has no sign to toggle and is left as it is.
             if (((c__w_calc)this.Parent).sle_result.Text == new Sybase.PowerBuilder.PBString("0"))
                 return new Sybase.PowerBuilder.PBLong(0);
@@ -743,8 +721,6 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEventToken(Sybase.PowerBuilder.PBEventTokens.ClickEvent | Sybase.PowerBuilder.PBEventTokens.PostAttach)]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            Sybase.PowerBuilder.PBLong rtn = Sybase.PowerBuilder.PBLong.DefaultValue;
-
             // When the next digit would replace the display, the point starts a new operand "0."
             // instead, so "12 + . 5" enters 0.5 and not 5.
             if (((c__w_calc)this.Parent).ib_clear)
@@ -788,8 +764,6 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEventToken(Sybase.PowerBuilder.PBEventTokens.ClickEvent | Sybase.PowerBuilder.PBEventTokens.PostAttach)]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            Sybase.PowerBuilder.PBLong rtn = Sybase.PowerBuilder.PBLong.DefaultValue;
-
             ((c__w_calc)this.Parent).of_operatorclick((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString(" ") + (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)this.Text + (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString(" "));
             return new Sybase.PowerBuilder.PBLong(0);
         }
@@ -820,8 +794,6 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEvent("clicked")]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            Sybase.PowerBuilder.PBLong rtn = Sybase.PowerBuilder.PBLong.DefaultValue;
-
             ((c__w_calc)this.Parent).of_operatorclick((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString(" ") + (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)this.Text + (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString(" "));
             return new Sybase.PowerBuilder.PBLong(0);
         }
@@ -852,8 +824,6 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEventToken(Sybase.PowerBuilder.PBEventTokens.ClickEvent | Sybase.PowerBuilder.PBEventTokens.PostAttach)]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            Sybase.PowerBuilder.PBLong rtn = Sybase.PowerBuilder.PBLong.DefaultValue;
-
             ((c__w_calc)this.Parent).of_operatorclick((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString(" ") + (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)this.Text + (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString(" "));
             return new Sybase.PowerBuilder.PBLong(0);
         }
@@ -884,8 +854,6 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEvent("clicked")]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            Sybase.PowerBuilder.PBLong rtn = Sybase.PowerBuilder.PBLong.DefaultValue;
-
             ((c__w_calc)this.Parent).of_operatorclick((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString(" ") + (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)this.Text + (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString(" "));
             return new Sybase.PowerBuilder.PBLong(0);
         }
@@ -920,8 +888,6 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEventToken(Sybase.PowerBuilder.PBEventTokens.ClickEvent | Sybase.PowerBuilder.PBEventTokens.PostAttach)]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            Sybase.PowerBuilder.PBLong rtn = Sybase.PowerBuilder.PBLong.DefaultValue;
-
             ((c__w_calc)this.Parent).sle_result.Text = ((c__w_calc)this.Parent).of_calc((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString("sqrt(") + (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)((c__w_calc)this.Parent).sle_result.Text + (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString(")"));
             ((c__w_calc)this.Parent).ib_clear = new Sybase.PowerBuilder.PBBoolean(true);
             return new Sybase.PowerBuilder.PBLong(0);
@@ -957,8 +923,6 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEventToken(Sybase.PowerBuilder.PBEventTokens.ClickEvent | Sybase.PowerBuilder.PBEventTokens.PostAttach)]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            Sybase.PowerBuilder.PBLong rtn = Sybase.PowerBuilder.PBLong.DefaultValue;
-
             ((c__w_calc)this.Parent).sle_result.Text = ((c__w_calc)this.Parent).of_calc((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)((c__w_calc)this.Parent).sle_result.Text + (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString("/100"));
             ((c__w_calc)this.Parent).ib_clear = new Sybase.PowerBuilder.PBBoolean(true);
             return new Sybase.PowerBuilder.PBLong(0);
@@ -993,8 +957,6 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEventToken(Sybase.PowerBuilder.PBEventTokens.ClickEvent | Sybase.PowerBuilder.PBEventTokens.PostAttach)]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            Sybase.PowerBuilder.PBLong rtn = Sybase.PowerBuilder.PBLong.DefaultValue;
-
             ((c__w_calc)this.Parent).sle_result.Text = ((c__w_calc)this.Parent).of_calc((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString("1/") + (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)((c__w_calc)this.Parent).sle_result.Text);
             ((c__w_calc)this.Parent).ib_clear = new Sybase.PowerBuilder.PBBoolean(true);
             return new Sybase.PowerBuilder.PBLong(0);
@@ -1032,8 +994,6 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEventToken(Sybase.PowerBuilder.PBEventTokens.ClickEvent | Sybase.PowerBuilder.PBEventTokens.PostAttach)]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            Sybase.PowerBuilder.PBLong rtn = Sybase.PowerBuilder.PBLong.DefaultValue;
-
             ((c__w_calc)this.Parent).is_expression += (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)((c__w_calc)this.Parent).sle_result.Text;
             ((c__w_calc)this.Parent).sle_result.Text = ((c__w_calc)this.Parent).of_calc((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)((c__w_calc)this.Parent).is_expression);
             ((System.Windows.FrameworkElement)((c__w_calc)this.Parent).sle_result.InnerControl).ToolTip = ((c__w_calc)this.Parent).is_expression.Value;
@@ -1071,8 +1031,6 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEventToken(Sybase.PowerBuilder.PBEventTokens.ClickEvent | Sybase.PowerBuilder.PBEventTokens.PostAttach)]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            Sybase.PowerBuilder.PBLong rtn = Sybase.PowerBuilder.PBLong.DefaultValue;
-
             ((c__w_calc)this.Parent).is_m = new Sybase.PowerBuilder.PBString("0");
             ((c__w_calc)this.Parent).st_m.Text = new Sybase.PowerBuilder.PBString("");
             return new Sybase.PowerBuilder.PBLong(0);
@@ -1108,8 +1066,6 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEventToken(Sybase.PowerBuilder.PBEventTokens.ClickEvent | Sybase.PowerBuilder.PBEventTokens.PostAttach)]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            Sybase.PowerBuilder.PBLong rtn = Sybase.PowerBuilder.PBLong.DefaultValue;
-
             ((c__w_calc)this.Parent).sle_result.Text = (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)((c__w_calc)this.Parent).is_m;
             ((c__w_calc)this.Parent).ib_clear = new Sybase.PowerBuilder.PBBoolean(true);
             return new Sybase.PowerBuilder.PBLong(0);
@@ -1145,8 +1101,6 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEventToken(Sybase.PowerBuilder.PBEventTokens.ClickEvent | Sybase.PowerBuilder.PBEventTokens.PostAttach)]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            Sybase.PowerBuilder.PBLong rtn = Sybase.PowerBuilder.PBLong.DefaultValue;
-
             ((c__w_calc)this.Parent).is_m = (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)((c__w_calc)this.Parent).sle_result.Text;
             ((c__w_calc)this.Parent).ib_clear = new Sybase.PowerBuilder.PBBoolean(true);
             ((c__w_calc)this.Parent).st_m.Text = new Sybase.PowerBuilder.PBString("M");
@@ -1183,8 +1137,6 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEvent("clicked")]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            Sybase.PowerBuilder.PBLong rtn = Sybase.PowerBuilder.PBLong.DefaultValue;
-
             ((c__w_calc)this.Parent).is_m = ((c__w_calc)this.Parent).of_calc((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)((c__w_calc)this.Parent).sle_result.Text + (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString("+") + (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)((c__w_calc)this.Parent).is_m);
             return new Sybase.PowerBuilder.PBLong(0);
         }
@@ -1219,8 +1171,6 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEventToken(Sybase.PowerBuilder.PBEventTokens.ClickEvent | Sybase.PowerBuilder.PBEventTokens.PostAttach)]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            Sybase.PowerBuilder.PBLong rtn = Sybase.PowerBuilder.PBLong.DefaultValue;
-
             ((c__w_calc)this.Parent).ib_clear = new Sybase.PowerBuilder.PBBoolean(true);
             ((c__w_calc)this.Parent).sle_result.Text = new Sybase.PowerBuilder.PBString("0");
             return new Sybase.PowerBuilder.PBLong(0);
@@ -1278,8 +1228,6 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEvent("clicked")]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            Sybase.PowerBuilder.PBLong rtn = Sybase.PowerBuilder.PBLong.DefaultValue;
-
             ((c__w_calc)this.Parent).ib_clear = new Sybase.PowerBuilder.PBBoolean(true);
             ((c__w_calc)this.Parent).sle_result.Text = new Sybase.PowerBuilder.PBString("0");
             ((c__w_calc)this.Parent).is_expression = new Sybase.PowerBuilder.PBString("");
@@ -1316,8 +1264,6 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEventToken(Sybase.PowerBuilder.PBEventTokens.ClickEvent | Sybase.PowerBuilder.PBEventTokens.PostAttach)]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            Sybase.PowerBuilder.PBLong rtn = Sybase.PowerBuilder.PBLong.DefaultValue;
-
             if (Sybase.PowerBuilder.PBSystemFunctions.Len((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)((c__w_calc)this.Parent).sle_result.Text) == new Sybase.PowerBuilder.PBInt(1))
                 ((c__w_calc)this.Parent).sle_result.Text = (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString("0");
             else
@@ -1358,8 +1304,6 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEventToken(Sybase.PowerBuilder.PBEventTokens.ControlCommon)]
         public override Sybase.PowerBuilder.PBLong buttonclicked(Sybase.PowerBuilder.PBLong row, Sybase.PowerBuilder.PBLong actionreturncode, Sybase.PowerBuilder.WPF.PBDWObject dwo)
         {
-            Sybase.PowerBuilder.PBLong rtn = Sybase.PowerBuilder.PBLong.DefaultValue;
-
             Sybase.PowerBuilder.PBAny ls_button;
             // Clicks on anything that is not a button object, such as a text object, leave every
             // value untouched.
