@@ -141,13 +141,13 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         // sqrt(...). Example: "12 + 3" becomes evaluate( " 12 + 3 " ,1), which yields "15".
         ls_work = lds_worker.Describe(
 
-                                new Sybase.PowerBuilder.PBString("evaluate( \" ") + (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)as_expression + (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString(" \" ,1)")
+                                new Sybase.PowerBuilder.PBString("evaluate( \" ") + as_expression + new Sybase.PowerBuilder.PBString(" \" ,1)")
 
                                 );
         // An empty answer becomes the literal text "ERROR". Callers write the return value
         // straight into a display or into is_m, so "ERROR" then appears there like any other
         // result.
-        if ((Sybase.PowerBuilder.PBAny)ls_work == (Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString("")) ls_work = new Sybase.PowerBuilder.PBString("ERROR");
+        if (ls_work == new Sybase.PowerBuilder.PBString("")) ls_work = new Sybase.PowerBuilder.PBString("ERROR");
         ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(lds_worker);
         return ls_work;
     }
@@ -174,7 +174,7 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
     {
         if (ab_dw == new PBBoolean(false))
         {
-            this.is_expression = this.is_expression + (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)this.sle_result.Text + (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)as_operator;
+            this.is_expression = this.is_expression + this.sle_result.Text + as_operator;
         }
         else
         {
@@ -379,7 +379,7 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEvent("clicked")]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            ((c__w_calc)this.Parent).of_numclick((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)this.Text);
+            ((c__w_calc)this.Parent).of_numclick(this.Text);
             return new Sybase.PowerBuilder.PBLong(0);
         }
         #endregion PBオーバーライド関数
@@ -409,7 +409,7 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEvent("clicked")]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            ((c__w_calc)this.Parent).of_numclick((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)this.Text);
+            ((c__w_calc)this.Parent).of_numclick(this.Text);
             return new Sybase.PowerBuilder.PBLong(0);
         }
         #endregion PBオーバーライド関数
@@ -439,7 +439,7 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEventToken(Sybase.PowerBuilder.PBEventTokens.ClickEvent | Sybase.PowerBuilder.PBEventTokens.PostAttach)]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            ((c__w_calc)this.Parent).of_numclick((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)this.Text);
+            ((c__w_calc)this.Parent).of_numclick(this.Text);
             return new Sybase.PowerBuilder.PBLong(0);
         }
         #endregion PBオーバーライド関数
@@ -469,7 +469,7 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEvent("clicked")]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            ((c__w_calc)this.Parent).of_numclick((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)this.Text);
+            ((c__w_calc)this.Parent).of_numclick(this.Text);
             return new Sybase.PowerBuilder.PBLong(0);
         }
         #endregion PBオーバーライド関数
@@ -499,7 +499,7 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEventToken(Sybase.PowerBuilder.PBEventTokens.ClickEvent | Sybase.PowerBuilder.PBEventTokens.PostAttach)]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            ((c__w_calc)this.Parent).of_numclick((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)this.Text);
+            ((c__w_calc)this.Parent).of_numclick(this.Text);
             return new Sybase.PowerBuilder.PBLong(0);
         }
         #endregion PBオーバーライド関数
@@ -529,7 +529,7 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEvent("clicked")]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            ((c__w_calc)this.Parent).of_numclick((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)this.Text);
+            ((c__w_calc)this.Parent).of_numclick(this.Text);
             return new Sybase.PowerBuilder.PBLong(0);
         }
         #endregion PBオーバーライド関数
@@ -559,7 +559,7 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEventToken(Sybase.PowerBuilder.PBEventTokens.ClickEvent | Sybase.PowerBuilder.PBEventTokens.PostAttach)]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            ((c__w_calc)this.Parent).of_numclick((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)this.Text);
+            ((c__w_calc)this.Parent).of_numclick(this.Text);
             return new Sybase.PowerBuilder.PBLong(0);
         }
         #endregion PBオーバーライド関数
@@ -589,7 +589,7 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEvent("clicked")]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            ((c__w_calc)this.Parent).of_numclick((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)this.Text);
+            ((c__w_calc)this.Parent).of_numclick(this.Text);
             return new Sybase.PowerBuilder.PBLong(0);
         }
         #endregion PBオーバーライド関数
@@ -619,7 +619,7 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEventToken(Sybase.PowerBuilder.PBEventTokens.ClickEvent | Sybase.PowerBuilder.PBEventTokens.PostAttach)]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            ((c__w_calc)this.Parent).of_numclick((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)this.Text);
+            ((c__w_calc)this.Parent).of_numclick(this.Text);
             return new Sybase.PowerBuilder.PBLong(0);
         }
         #endregion PBオーバーライド関数
@@ -649,7 +649,7 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEventToken(Sybase.PowerBuilder.PBEventTokens.ClickEvent | Sybase.PowerBuilder.PBEventTokens.PostAttach)]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            ((c__w_calc)this.Parent).of_numclick((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)this.Text);
+            ((c__w_calc)this.Parent).of_numclick(this.Text);
             return new Sybase.PowerBuilder.PBLong(0);
         }
         #endregion PBオーバーライド関数
@@ -688,10 +688,10 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
                 return new Sybase.PowerBuilder.PBLong(0);
             // A leading "-" is removed by Mid from position 2 ("-12" gives "12"); otherwise one is
             // prefixed ("12" gives "-12").
-            if ((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)Sybase.PowerBuilder.PBSystemFunctions.Left((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)((c__w_calc)this.Parent).sle_result.Text, new Sybase.PowerBuilder.PBInt(1)) == (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString("-"))
-                ((c__w_calc)this.Parent).sle_result.Text = (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)Sybase.PowerBuilder.PBSystemFunctions.Mid((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)((c__w_calc)this.Parent).sle_result.Text, new Sybase.PowerBuilder.PBInt(2));
+            if (Sybase.PowerBuilder.PBSystemFunctions.Left(((c__w_calc)this.Parent).sle_result.Text, new Sybase.PowerBuilder.PBInt(1)) == new Sybase.PowerBuilder.PBString("-"))
+                ((c__w_calc)this.Parent).sle_result.Text = Sybase.PowerBuilder.PBSystemFunctions.Mid(((c__w_calc)this.Parent).sle_result.Text, new Sybase.PowerBuilder.PBInt(2));
             else
-                ((c__w_calc)this.Parent).sle_result.Text = (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString("-") + (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)((c__w_calc)this.Parent).sle_result.Text;
+                ((c__w_calc)this.Parent).sle_result.Text = new Sybase.PowerBuilder.PBString("-") + ((c__w_calc)this.Parent).sle_result.Text;
             return new Sybase.PowerBuilder.PBLong(0);
         }
         #endregion PBオーバーライド関数
@@ -727,9 +727,9 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
                 ((c__w_calc)this.Parent).of_numclick(new Sybase.PowerBuilder.PBString("0"));
             // Pos returns 0 when there is no ".", so only one decimal point is allowed: "3.1"
             // stays "3.1", while "0" becomes "0.".
-            if (Sybase.PowerBuilder.PBSystemFunctions.Pos((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)((c__w_calc)this.Parent).sle_result.Text, new Sybase.PowerBuilder.PBString(".")) > new Sybase.PowerBuilder.PBInt(0))
+            if (Sybase.PowerBuilder.PBSystemFunctions.Pos(((c__w_calc)this.Parent).sle_result.Text, new Sybase.PowerBuilder.PBString(".")) > new Sybase.PowerBuilder.PBInt(0))
                 return new Sybase.PowerBuilder.PBLong(0);
-            ((c__w_calc)this.Parent).sle_result.Text += (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString(".");
+            ((c__w_calc)this.Parent).sle_result.Text += new Sybase.PowerBuilder.PBString(".");
             return new Sybase.PowerBuilder.PBLong(0);
         }
         #endregion PBオーバーライド関数
@@ -764,7 +764,7 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEventToken(Sybase.PowerBuilder.PBEventTokens.ClickEvent | Sybase.PowerBuilder.PBEventTokens.PostAttach)]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            ((c__w_calc)this.Parent).of_operatorclick((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString(" ") + (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)this.Text + (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString(" "));
+            ((c__w_calc)this.Parent).of_operatorclick(new Sybase.PowerBuilder.PBString(" ") + this.Text + new Sybase.PowerBuilder.PBString(" "));
             return new Sybase.PowerBuilder.PBLong(0);
         }
         #endregion PBオーバーライド関数
@@ -794,7 +794,7 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEvent("clicked")]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            ((c__w_calc)this.Parent).of_operatorclick((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString(" ") + (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)this.Text + (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString(" "));
+            ((c__w_calc)this.Parent).of_operatorclick(new Sybase.PowerBuilder.PBString(" ") + this.Text + new Sybase.PowerBuilder.PBString(" "));
             return new Sybase.PowerBuilder.PBLong(0);
         }
         #endregion PBオーバーライド関数
@@ -824,7 +824,7 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEventToken(Sybase.PowerBuilder.PBEventTokens.ClickEvent | Sybase.PowerBuilder.PBEventTokens.PostAttach)]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            ((c__w_calc)this.Parent).of_operatorclick((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString(" ") + (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)this.Text + (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString(" "));
+            ((c__w_calc)this.Parent).of_operatorclick(new Sybase.PowerBuilder.PBString(" ") + this.Text + new Sybase.PowerBuilder.PBString(" "));
             return new Sybase.PowerBuilder.PBLong(0);
         }
         #endregion PBオーバーライド関数
@@ -854,7 +854,7 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEvent("clicked")]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            ((c__w_calc)this.Parent).of_operatorclick((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString(" ") + (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)this.Text + (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString(" "));
+            ((c__w_calc)this.Parent).of_operatorclick(new Sybase.PowerBuilder.PBString(" ") + this.Text + new Sybase.PowerBuilder.PBString(" "));
             return new Sybase.PowerBuilder.PBLong(0);
         }
         #endregion PBオーバーライド関数
@@ -888,7 +888,7 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEventToken(Sybase.PowerBuilder.PBEventTokens.ClickEvent | Sybase.PowerBuilder.PBEventTokens.PostAttach)]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            ((c__w_calc)this.Parent).sle_result.Text = ((c__w_calc)this.Parent).of_calc((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString("sqrt(") + (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)((c__w_calc)this.Parent).sle_result.Text + (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString(")"));
+            ((c__w_calc)this.Parent).sle_result.Text = ((c__w_calc)this.Parent).of_calc(new Sybase.PowerBuilder.PBString("sqrt(") + ((c__w_calc)this.Parent).sle_result.Text + new Sybase.PowerBuilder.PBString(")"));
             ((c__w_calc)this.Parent).ib_clear = new Sybase.PowerBuilder.PBBoolean(true);
             return new Sybase.PowerBuilder.PBLong(0);
         }
@@ -923,7 +923,7 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEventToken(Sybase.PowerBuilder.PBEventTokens.ClickEvent | Sybase.PowerBuilder.PBEventTokens.PostAttach)]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            ((c__w_calc)this.Parent).sle_result.Text = ((c__w_calc)this.Parent).of_calc((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)((c__w_calc)this.Parent).sle_result.Text + (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString("/100"));
+            ((c__w_calc)this.Parent).sle_result.Text = ((c__w_calc)this.Parent).of_calc(((c__w_calc)this.Parent).sle_result.Text + new Sybase.PowerBuilder.PBString("/100"));
             ((c__w_calc)this.Parent).ib_clear = new Sybase.PowerBuilder.PBBoolean(true);
             return new Sybase.PowerBuilder.PBLong(0);
         }
@@ -957,7 +957,7 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEventToken(Sybase.PowerBuilder.PBEventTokens.ClickEvent | Sybase.PowerBuilder.PBEventTokens.PostAttach)]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            ((c__w_calc)this.Parent).sle_result.Text = ((c__w_calc)this.Parent).of_calc((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString("1/") + (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)((c__w_calc)this.Parent).sle_result.Text);
+            ((c__w_calc)this.Parent).sle_result.Text = ((c__w_calc)this.Parent).of_calc(new Sybase.PowerBuilder.PBString("1/") + ((c__w_calc)this.Parent).sle_result.Text);
             ((c__w_calc)this.Parent).ib_clear = new Sybase.PowerBuilder.PBBoolean(true);
             return new Sybase.PowerBuilder.PBLong(0);
         }
@@ -994,8 +994,8 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEventToken(Sybase.PowerBuilder.PBEventTokens.ClickEvent | Sybase.PowerBuilder.PBEventTokens.PostAttach)]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            ((c__w_calc)this.Parent).is_expression += (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)((c__w_calc)this.Parent).sle_result.Text;
-            ((c__w_calc)this.Parent).sle_result.Text = ((c__w_calc)this.Parent).of_calc((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)((c__w_calc)this.Parent).is_expression);
+            ((c__w_calc)this.Parent).is_expression += ((c__w_calc)this.Parent).sle_result.Text;
+            ((c__w_calc)this.Parent).sle_result.Text = ((c__w_calc)this.Parent).of_calc(((c__w_calc)this.Parent).is_expression);
             ((System.Windows.FrameworkElement)((c__w_calc)this.Parent).sle_result.InnerControl).ToolTip = ((c__w_calc)this.Parent).is_expression.Value;
             ((c__w_calc)this.Parent).is_expression = new Sybase.PowerBuilder.PBString("");
             ((c__w_calc)this.Parent).ib_clear = new Sybase.PowerBuilder.PBBoolean(true);
@@ -1066,7 +1066,7 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEventToken(Sybase.PowerBuilder.PBEventTokens.ClickEvent | Sybase.PowerBuilder.PBEventTokens.PostAttach)]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            ((c__w_calc)this.Parent).sle_result.Text = (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)((c__w_calc)this.Parent).is_m;
+            ((c__w_calc)this.Parent).sle_result.Text = ((c__w_calc)this.Parent).is_m;
             ((c__w_calc)this.Parent).ib_clear = new Sybase.PowerBuilder.PBBoolean(true);
             return new Sybase.PowerBuilder.PBLong(0);
         }
@@ -1101,7 +1101,7 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEventToken(Sybase.PowerBuilder.PBEventTokens.ClickEvent | Sybase.PowerBuilder.PBEventTokens.PostAttach)]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            ((c__w_calc)this.Parent).is_m = (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)((c__w_calc)this.Parent).sle_result.Text;
+            ((c__w_calc)this.Parent).is_m = ((c__w_calc)this.Parent).sle_result.Text;
             ((c__w_calc)this.Parent).ib_clear = new Sybase.PowerBuilder.PBBoolean(true);
             ((c__w_calc)this.Parent).st_m.Text = new Sybase.PowerBuilder.PBString("M");
             return new Sybase.PowerBuilder.PBLong(0);
@@ -1137,7 +1137,7 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEvent("clicked")]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            ((c__w_calc)this.Parent).is_m = ((c__w_calc)this.Parent).of_calc((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)((c__w_calc)this.Parent).sle_result.Text + (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString("+") + (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)((c__w_calc)this.Parent).is_m);
+            ((c__w_calc)this.Parent).is_m = ((c__w_calc)this.Parent).of_calc(((c__w_calc)this.Parent).sle_result.Text + new Sybase.PowerBuilder.PBString("+") + ((c__w_calc)this.Parent).is_m);
             return new Sybase.PowerBuilder.PBLong(0);
         }
         #endregion PBオーバーライド関数
@@ -1264,10 +1264,10 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         [Sybase.PowerBuilder.PBEventToken(Sybase.PowerBuilder.PBEventTokens.ClickEvent | Sybase.PowerBuilder.PBEventTokens.PostAttach)]
         public override Sybase.PowerBuilder.PBLong clicked()
         {
-            if (Sybase.PowerBuilder.PBSystemFunctions.Len((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)((c__w_calc)this.Parent).sle_result.Text) == new Sybase.PowerBuilder.PBInt(1))
-                ((c__w_calc)this.Parent).sle_result.Text = (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString("0");
+            if (Sybase.PowerBuilder.PBSystemFunctions.Len(((c__w_calc)this.Parent).sle_result.Text) == new Sybase.PowerBuilder.PBInt(1))
+                ((c__w_calc)this.Parent).sle_result.Text = new Sybase.PowerBuilder.PBString("0");
             else
-                ((c__w_calc)this.Parent).sle_result.Text = (Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)Sybase.PowerBuilder.PBSystemFunctions.Mid((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)((c__w_calc)this.Parent).sle_result.Text, new Sybase.PowerBuilder.PBInt(1), Sybase.PowerBuilder.PBSystemFunctions.Len((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)((c__w_calc)this.Parent).sle_result.Text) - new Sybase.PowerBuilder.PBInt(1));
+                ((c__w_calc)this.Parent).sle_result.Text = Sybase.PowerBuilder.PBSystemFunctions.Mid(((c__w_calc)this.Parent).sle_result.Text, new Sybase.PowerBuilder.PBInt(1), Sybase.PowerBuilder.PBSystemFunctions.Len(((c__w_calc)this.Parent).sle_result.Text) - new Sybase.PowerBuilder.PBInt(1));
             return new Sybase.PowerBuilder.PBLong(0);
         }
         #endregion PBオーバーライド関数
@@ -1356,7 +1356,7 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
                     return new Sybase.PowerBuilder.PBLong(0);
                 // A leading "-" is stripped by Mid from position 2 ("-12" gives "12"); otherwise
                 // one is prefixed ("12" gives "-12"). ib_clear is not changed.
-                if ((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)Sybase.PowerBuilder.PBSystemFunctions.Left((Sybase.PowerBuilder.PBString)((PBExtObject)((PBExtObject)this.Object)[new Sybase.PowerBuilder.PBString("st_result"), Sybase.PowerBuilder.PBBoolean.False].Value)[new Sybase.PowerBuilder.PBString("text"), Sybase.PowerBuilder.PBBoolean.True], new Sybase.PowerBuilder.PBInt(1)) == (Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString("-"))
+                if (Sybase.PowerBuilder.PBSystemFunctions.Left((Sybase.PowerBuilder.PBString)((PBExtObject)((PBExtObject)this.Object)[new Sybase.PowerBuilder.PBString("st_result"), Sybase.PowerBuilder.PBBoolean.False].Value)[new Sybase.PowerBuilder.PBString("text"), Sybase.PowerBuilder.PBBoolean.True], new Sybase.PowerBuilder.PBInt(1)) == (Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString("-"))
                     ((PBExtObject)((PBExtObject)this.Object)[new Sybase.PowerBuilder.PBString("st_result"), Sybase.PowerBuilder.PBBoolean.False].Value)[new Sybase.PowerBuilder.PBString("text")] = (Sybase.PowerBuilder.PBAny)Sybase.PowerBuilder.PBSystemFunctions.Mid((Sybase.PowerBuilder.PBString)((PBExtObject)((PBExtObject)this.Object)[new Sybase.PowerBuilder.PBString("st_result"), Sybase.PowerBuilder.PBBoolean.False].Value)[new Sybase.PowerBuilder.PBString("text"), Sybase.PowerBuilder.PBBoolean.True], new Sybase.PowerBuilder.PBInt(2));
                 else
                     ((PBExtObject)((PBExtObject)this.Object)[new Sybase.PowerBuilder.PBString("st_result"), Sybase.PowerBuilder.PBBoolean.False].Value)[new Sybase.PowerBuilder.PBString("text")] = (Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString("-") + (Sybase.PowerBuilder.PBAny)((PBExtObject)((PBExtObject)this.Object)[new Sybase.PowerBuilder.PBString("st_result"), Sybase.PowerBuilder.PBBoolean.False].Value)[new Sybase.PowerBuilder.PBString("text"), Sybase.PowerBuilder.PBBoolean.True];
@@ -1375,13 +1375,13 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
             }
             else if (ls_button == (Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString("cb_reciprocal"))
             {
-                ((PBExtObject)((PBExtObject)this.Object)[new Sybase.PowerBuilder.PBString("st_result"), Sybase.PowerBuilder.PBBoolean.False].Value)[new Sybase.PowerBuilder.PBString("text")] = (Sybase.PowerBuilder.PBAny)((c__w_calc)this.Parent).of_calc((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString("1/") + (Sybase.PowerBuilder.PBString)((PBExtObject)((PBExtObject)this.Object)[new Sybase.PowerBuilder.PBString("st_result"), Sybase.PowerBuilder.PBBoolean.False].Value)[new Sybase.PowerBuilder.PBString("text"), Sybase.PowerBuilder.PBBoolean.True]);
+                ((PBExtObject)((PBExtObject)this.Object)[new Sybase.PowerBuilder.PBString("st_result"), Sybase.PowerBuilder.PBBoolean.False].Value)[new Sybase.PowerBuilder.PBString("text")] = (Sybase.PowerBuilder.PBAny)((c__w_calc)this.Parent).of_calc(new Sybase.PowerBuilder.PBString("1/") + (Sybase.PowerBuilder.PBString)((PBExtObject)((PBExtObject)this.Object)[new Sybase.PowerBuilder.PBString("st_result"), Sybase.PowerBuilder.PBBoolean.False].Value)[new Sybase.PowerBuilder.PBString("text"), Sybase.PowerBuilder.PBBoolean.True]);
                 ((c__w_calc)this.Parent).ib_clear = new Sybase.PowerBuilder.PBBoolean(true);
             }
             else if (ls_button == (Sybase.PowerBuilder.PBAny)new Sybase.PowerBuilder.PBString("cb_equal"))
             {
                 ((c__w_calc)this.Parent).is_expression += (Sybase.PowerBuilder.PBString)((PBExtObject)((PBExtObject)this.Object)[new Sybase.PowerBuilder.PBString("st_result"), Sybase.PowerBuilder.PBBoolean.False].Value)[new Sybase.PowerBuilder.PBString("text"), Sybase.PowerBuilder.PBBoolean.True];
-                ((PBExtObject)((PBExtObject)this.Object)[new Sybase.PowerBuilder.PBString("st_result"), Sybase.PowerBuilder.PBBoolean.False].Value)[new Sybase.PowerBuilder.PBString("text")] = (Sybase.PowerBuilder.PBAny)((c__w_calc)this.Parent).of_calc((Sybase.PowerBuilder.PBString)(Sybase.PowerBuilder.PBAny)((c__w_calc)this.Parent).is_expression);
+                ((PBExtObject)((PBExtObject)this.Object)[new Sybase.PowerBuilder.PBString("st_result"), Sybase.PowerBuilder.PBBoolean.False].Value)[new Sybase.PowerBuilder.PBString("text")] = (Sybase.PowerBuilder.PBAny)((c__w_calc)this.Parent).of_calc(((c__w_calc)this.Parent).is_expression);
                 ((c__w_calc)this.Parent).is_expression = new Sybase.PowerBuilder.PBString("");
                 ((c__w_calc)this.Parent).ib_clear = new Sybase.PowerBuilder.PBBoolean(true);
             }
