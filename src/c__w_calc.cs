@@ -148,7 +148,7 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
         // straight into a display or into is_m, so "ERROR" then appears there like any other
         // result.
         if (ls_work == new Sybase.PowerBuilder.PBString("")) ls_work = new Sybase.PowerBuilder.PBString("ERROR");
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(lds_worker);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(lds_worker);
         return ls_work;
     }
 
@@ -295,41 +295,41 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
     [Sybase.PowerBuilder.PBEvent("destroy")]
     public override void destroy()
     {
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.sle_result);
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.cb_1);
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.cb_2);
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.cb_3);
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.cb_4);
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.cb_5);
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.cb_6);
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.cb_7);
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.cb_8);
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.cb_9);
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.cb_10);
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.cb_11);
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.cb_12);
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.cb_13);
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.cb_14);
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.cb_15);
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.cb_16);
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.cb_17);
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.cb_18);
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.cb_19);
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.cb_20);
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.cb_21);
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.cb_22);
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.cb_23);
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.cb_24);
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.cb_26);
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.st_m);
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.cb_27);
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.cb_25);
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.dw_calc);
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.e5);
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.e4);
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.e3);
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.e2);
-        ((IPBSession)Sybase.PowerBuilder.WPF.PBSession.CurrentSession).DestroyObject(this.e1);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.sle_result);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.cb_1);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.cb_2);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.cb_3);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.cb_4);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.cb_5);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.cb_6);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.cb_7);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.cb_8);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.cb_9);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.cb_10);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.cb_11);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.cb_12);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.cb_13);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.cb_14);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.cb_15);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.cb_16);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.cb_17);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.cb_18);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.cb_19);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.cb_20);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.cb_21);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.cb_22);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.cb_23);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.cb_24);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.cb_26);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.st_m);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.cb_27);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.cb_25);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.dw_calc);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.e5);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.e4);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.e3);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.e2);
+        Sybase.PowerBuilder.WPF.PBSession.CurrentSession.DestroyObject(this.e1);
     }
 
     #endregion PBオーバーライド関数

@@ -44,11 +44,6 @@ namespace Sybase.PowerBuilder
 
     public class PBMessage : PBPowerObject { }
 
-    public interface IPBSession
-    {
-        void DestroyObject(object target);
-    }
-
     public class PBSessionBase
     {
         public static bool HasPBExtensions { get; set; }

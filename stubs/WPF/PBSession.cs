@@ -6,7 +6,7 @@ using System.Linq;
 
 namespace Sybase.PowerBuilder.WPF
 {
-    public class PBSession : PBSessionBase, IPBSession
+    public class PBSession : PBSessionBase
     {
         private PBWindow window;
 
