@@ -128,9 +128,9 @@ public partial class c__w_calc : Sybase.PowerBuilder.WPF.PBWindow
 
         // A definition with one column is enough for Create to build the store. Column a is never
         // read or written here; the store exists only so Describe can run evaluate.
-        Sybase.PowerBuilder.PBString ls_dwdef2 = new Sybase.PowerBuilder.PBString("release 12; datawindow() table(column=(type=char(255) name=a dbname=\"a\") )");
+        Sybase.PowerBuilder.PBString ls_dwdef = new Sybase.PowerBuilder.PBString("release 12; datawindow() table(column=(type=char(255) name=a dbname=\"a\") )");
         lds_worker = (Sybase.PowerBuilder.WPF.PBDataStore)this.CreateInstance(typeof(Sybase.PowerBuilder.WPF.PBDataStore), 0);
-        lds_worker.Create(ls_dwdef2, ref ls_errors);
+        lds_worker.Create(ls_dwdef, ref ls_errors);
         // evaluate needs a row to work on. InsertRow(0) appends one to the empty store, and that
         // row becomes row 1, the row named in the evaluate call below.
         lds_worker.InsertRow(new PBLong(0));
